@@ -1,5 +1,5 @@
 using UnityEngine;
-
+using ChartboostSDK;
 
 public class chartboostShow : MonoBehaviour
 {
@@ -8,6 +8,7 @@ public class chartboostShow : MonoBehaviour
         // Unset removead reads as 0, so only a stored 1 counts as ads removed.
         if (PlayerPrefs.GetInt("removead") != 1)
         {
+            Chartboost.cacheInterstitial(CBLocation.Default);
         }
     }
 
@@ -16,6 +17,7 @@ public class chartboostShow : MonoBehaviour
     {
         if (PlayerPrefs.GetInt("removead") != 1)
         {
+            Chartboost.showInterstitial(CBLocation.Default);
         }
 
     }

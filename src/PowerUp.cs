@@ -1,0 +1,7 @@
+public class PowerUp
+{
+    public enum PowerUpType
+    {
+        GoldenStaff
+    }
+}
